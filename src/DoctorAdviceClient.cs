@@ -1,7 +1,6 @@
 using Rendanix.DataSync.Request;
 using Rendanix.DataSync.Response;
 using Rendanix.DataSync.Service;
-using Rendanix.DataSync.Utilities;
 using Rendanix.Model;
 using Rendanix.Model.Request;
 using Rendanix.Service;
@@ -14,6 +13,7 @@ using System.Threading;
 using System.Threading.Tasks;
 
 namespace Rendanix.DataSync.Client;
+using Response = Rendanix.Model.Response;
 
 /// <summary>
 /// 病人医嘱信息访问客户端类
@@ -43,7 +43,7 @@ public class DoctorAdviceClient : BaseClient<IDoctorAdviceService>, IDoctorAdvic
         // request is sent as query parameters.
         return GetAsync(
             service => service.PageAsync(request, cancellationToken)
-            , baseUri => SendAsAsync<Response<IPagedList<DoctorAdviceItemResponse>>>(HttpMethod.Get, "doctorAdvice/page", query: request, cancellationToken: cancellationToken)
+            , baseUri => SendAsAsync<Response<IPagedList<DoctorAdviceItemResponse>>>(HttpMethod.Get, "doctorAdvice/page", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -57,7 +57,7 @@ public class DoctorAdviceClient : BaseClient<IDoctorAdviceService>, IDoctorAdvic
         // can bring back a large list.
         return GetAsync(
             service => service.GetListAsync(request, cancellationToken)
-            , baseUri => SendAsAsync<Response<IEnumerable<DoctorAdviceItemResponse>>>(HttpMethod.Get, "doctorAdvice/list", query: request, cancellationToken: cancellationToken)
+            , baseUri => SendAsAsync<Response<IEnumerable<DoctorAdviceItemResponse>>>(HttpMethod.Get, "doctorAdvice/list", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -69,7 +69,7 @@ public class DoctorAdviceClient : BaseClient<IDoctorAdviceService>, IDoctorAdvic
     {
         return GetAsync(
             service => service.GetAsync(request, cancellationToken)
-            , baseUri => SendAsAsync<Response<DoctorAdviceResponse>>(HttpMethod.Get, "doctorAdvice/get", query: request, cancellationToken: cancellationToken)
+            , baseUri => SendAsAsync<Response<DoctorAdviceResponse>>(HttpMethod.Get, "doctorAdvice/get", request: request, cancellationToken: cancellationToken)
         );
     }
     #endregion
@@ -159,7 +159,7 @@ public class DoctorAdviceClient : BaseClient<IDoctorAdviceService>, IDoctorAdvic
         return SetAsync(
             service => service.DeleteAsync(request, cancellationToken)
             , publisher => publisher.PublishAsync("Rendanix.DataSync.DoctorAdvice:Delete", request, cancellationToken: cancellationToken)
-            , baseUri => SendAsAsync<Response>(HttpMethod.Delete, "doctorAdvice/delete", query: request, cancellationToken: cancellationToken)
+            , baseUri => SendAsAsync<Response>(HttpMethod.Delete, "doctorAdvice/delete", request: request, cancellationToken: cancellationToken)
         );
     }
     #endregion

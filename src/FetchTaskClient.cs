@@ -1,7 +1,6 @@
 using Rendanix.DataSync.Request;
 using Rendanix.DataSync.Response;
 using Rendanix.DataSync.Service;
-using Rendanix.DataSync.Utilities;
 using Rendanix.Model;
 using Rendanix.Model.Request;
 using Rendanix.Service;
@@ -14,6 +13,7 @@ using System.Threading;
 using System.Threading.Tasks;
 
 namespace Rendanix.DataSync.Client;
+using Response = Rendanix.Model.Response;
 
 /// <summary>
 /// 抓取任务访问客户端类
@@ -54,7 +54,7 @@ public class FetchTaskClient : BaseClient<IFetchTaskService>, IFetchTaskClient, 
     {
         return GetAsync(
             service => service.PageAsync(request, cancellationToken)
-            , baseUri => SendAsAsync<Response<IPagedList<FetchTaskItemResponse>>>(HttpMethod.Get, "fetchTask/page", query: request, cancellationToken: cancellationToken)
+            , baseUri => SendAsAsync<Response<IPagedList<FetchTaskItemResponse>>>(HttpMethod.Get, "fetchTask/page", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -66,7 +66,7 @@ public class FetchTaskClient : BaseClient<IFetchTaskService>, IFetchTaskClient, 
     {
         return GetAsync(
             service => service.GetListAsync(request, cancellationToken)
-            , baseUri => SendAsAsync<Response<IEnumerable<FetchTaskItemResponse>>>(HttpMethod.Get, "fetchTask/list", query: request, cancellationToken: cancellationToken)
+            , baseUri => SendAsAsync<Response<IEnumerable<FetchTaskItemResponse>>>(HttpMethod.Get, "fetchTask/list", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -78,7 +78,7 @@ public class FetchTaskClient : BaseClient<IFetchTaskService>, IFetchTaskClient, 
     {
         return GetAsync(
             service => service.GetAsync(request, cancellationToken)
-            , baseUri => SendAsAsync<Response<FetchTaskResponse>>(HttpMethod.Get, "fetchTask/get", query: request, cancellationToken: cancellationToken)
+            , baseUri => SendAsAsync<Response<FetchTaskResponse>>(HttpMethod.Get, "fetchTask/get", request: request, cancellationToken: cancellationToken)
         );
     }
     #endregion
@@ -124,7 +124,7 @@ public class FetchTaskClient : BaseClient<IFetchTaskService>, IFetchTaskClient, 
         return SetAsync(
             service => service.DeleteAsync(request, cancellationToken)
             , publisher => publisher.PublishAsync("Rendanix.DataSync.FetchTask:Delete", request, cancellationToken: cancellationToken)
-            , baseUri => SendAsAsync<Response>(HttpMethod.Delete, "fetchTask/delete", query: request, cancellationToken: cancellationToken)
+            , baseUri => SendAsAsync<Response>(HttpMethod.Delete, "fetchTask/delete", request: request, cancellationToken: cancellationToken)
         );
     }
     #endregion

@@ -14,6 +14,7 @@ using DotNetCore.CAP;
 using Rendanix.Model.Request;
 
 namespace Rendanix.DataSync.Client;
+using Response = Rendanix.Model.Response;
 
 /// <summary>
 /// 机构与操作员关系信息访问客户端类

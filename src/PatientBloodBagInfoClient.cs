@@ -35,7 +35,7 @@ public class PatientBloodBagInfoClient(IServiceProvider provider) : BaseClient<I
         // because a published message returns no data to page through.
         return GetAsync(
             service => service.PageAsync(request, cancellationToken),
-            baseUri => this.SendAsAsync<Response<IPagedList<PatientBloodBagInfoItemResponse>>>(HttpMethod.Get, "patientBloodBagInfo/page", queryParameters: request, cancellationToken: cancellationToken));
+            baseUri => this.SendAsAsync<Response<IPagedList<PatientBloodBagInfoItemResponse>>>(HttpMethod.Get, "patientBloodBagInfo/page", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -52,7 +52,7 @@ public class PatientBloodBagInfoClient(IServiceProvider provider) : BaseClient<I
         // be unwrapped.
         return GetAsync(
             service => service.GetListAsync(request, cancellationToken),
-            baseUri => this.SendAsAsync<Response<IEnumerable<PatientBloodBagInfoItemResponse>>>(HttpMethod.Get, "patientBloodBagInfo/list", queryParameters: request, cancellationToken: cancellationToken));
+            baseUri => this.SendAsAsync<Response<IEnumerable<PatientBloodBagInfoItemResponse>>>(HttpMethod.Get, "patientBloodBagInfo/list", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -68,7 +68,7 @@ public class PatientBloodBagInfoClient(IServiceProvider provider) : BaseClient<I
         // serializable as a query parameter for the HTTP route to locate the record.
         return GetAsync(
             service => service.GetAsync(request, cancellationToken),
-            baseUri => this.SendAsAsync<Response<PatientBloodBagInfoResponse>>(HttpMethod.Get, "patientBloodBagInfo/get", queryParameters: request, cancellationToken: cancellationToken));
+            baseUri => this.SendAsAsync<Response<PatientBloodBagInfoResponse>>(HttpMethod.Get, "patientBloodBagInfo/get", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -208,6 +208,6 @@ public class PatientBloodBagInfoClient(IServiceProvider provider) : BaseClient<I
         return SetAsync(
             service => service.DeleteAsync(request, cancellationToken),
             publisher => publisher.PublishAsync("Rendanix.DataSync.PatientBloodBagInfo:Delete", request, cancellationToken: cancellationToken),
-            baseUri => this.SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientBloodBagInfo/delete", queryParameters: request, cancellationToken: cancellationToken));
+            baseUri => this.SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientBloodBagInfo/delete", request: request, cancellationToken: cancellationToken));
     }
 }

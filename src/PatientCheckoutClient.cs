@@ -35,7 +35,7 @@ public class PatientCheckoutClient(IServiceProvider provider) : BaseClient<IPati
         // sent as query parameters on the HTTP route.
         return GetAsync(
             service => service.PageAsync(request, cancellationToken),
-            baseUri => this.SendAsAsync<Response<IPagedList<PatientCheckoutItemResponse>>>(HttpMethod.Get, "patientCheckout/page", queryParameters: request, cancellationToken: cancellationToken));
+            baseUri => this.SendAsAsync<Response<IPagedList<PatientCheckoutItemResponse>>>(HttpMethod.Get, "patientCheckout/page", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ public class PatientCheckoutClient(IServiceProvider provider) : BaseClient<IPati
         // Response<IEnumerable<PatientCheckoutItemResponse>>.
         return GetAsync(
             service => service.GetListAsync(request, cancellationToken),
-            baseUri => this.SendAsAsync<Response<IEnumerable<PatientCheckoutItemResponse>>>(HttpMethod.Get, "patientCheckout/list", queryParameters: request, cancellationToken: cancellationToken));
+            baseUri => this.SendAsAsync<Response<IEnumerable<PatientCheckoutItemResponse>>>(HttpMethod.Get, "patientCheckout/list", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -66,7 +66,7 @@ public class PatientCheckoutClient(IServiceProvider provider) : BaseClient<IPati
         // Single-record lookup. Key fields travel as query parameters over HTTP.
         return GetAsync(
             service => service.GetAsync(request, cancellationToken),
-            baseUri => this.SendAsAsync<Response<PatientCheckoutResponse>>(HttpMethod.Get, "patientCheckout/get", queryParameters: request, cancellationToken: cancellationToken));
+            baseUri => this.SendAsAsync<Response<PatientCheckoutResponse>>(HttpMethod.Get, "patientCheckout/get", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -168,6 +168,6 @@ public class PatientCheckoutClient(IServiceProvider provider) : BaseClient<IPati
         return SetAsync(
             service => service.DeleteAsync(request, cancellationToken),
             publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCheckout:Delete", request, cancellationToken: cancellationToken),
-            baseUri => this.SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientCheckout/delete", queryParameters: request, cancellationToken: cancellationToken));
+            baseUri => this.SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientCheckout/delete", request: request, cancellationToken: cancellationToken));
     }
 }

@@ -36,7 +36,7 @@ public class PatientCheckoutDetailClient : BaseClient<IPatientCheckoutDetailServ
         // delegate, so a read is never sent as a bus event. The HTTP path sends the request as
         // query-string parameters, so its fields must be query-bindable.
         return GetAsync(service => service.PageAsync(request, cancellationToken),
-            baseUri => SendAsAsync<Response<IPagedList<PatientCheckoutDetailItemResponse>>>(HttpMethod.Get, "patientCheckoutDetail/page", query: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<Response<IPagedList<PatientCheckoutDetailItemResponse>>>(HttpMethod.Get, "patientCheckoutDetail/page", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -52,7 +52,7 @@ public class PatientCheckoutDetailClient : BaseClient<IPatientCheckoutDetailServ
         // "patientCheckoutDetail/list" must match the server route exactly, including casing where
         // the server is case-sensitive.
         return GetAsync(service => service.GetListAsync(request, cancellationToken),
-            baseUri => SendAsAsync<Response<IEnumerable<PatientCheckoutDetailItemResponse>>>(HttpMethod.Get, "patientCheckoutDetail/list", query: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<Response<IEnumerable<PatientCheckoutDetailItemResponse>>>(HttpMethod.Get, "patientCheckoutDetail/list", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -68,7 +68,7 @@ public class PatientCheckoutDetailClient : BaseClient<IPatientCheckoutDetailServ
         // because the argument types differ. Renaming or retyping either overload could turn this
         // into infinite recursion.
         return GetAsync(service => service.GetAsync(request, cancellationToken),
-            baseUri => SendAsAsync<Response<PatientCheckoutDetailResponse>>(HttpMethod.Get, "patientCheckoutDetail/get", query: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<Response<PatientCheckoutDetailResponse>>(HttpMethod.Get, "patientCheckoutDetail/get", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -166,6 +166,6 @@ public class PatientCheckoutDetailClient : BaseClient<IPatientCheckoutDetailServ
         // from the query.
         return SetAsync(service => service.DeleteAsync(request, cancellationToken),
             publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCheckoutDetail:Delete", request, cancellationToken: cancellationToken),
-            baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientCheckoutDetail/delete", query: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientCheckoutDetail/delete", request: request, cancellationToken: cancellationToken));
     }
 }

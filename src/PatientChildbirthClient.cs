@@ -33,7 +33,7 @@ public class PatientChildbirthClient : BaseClient<IPatientChildbirthService>, IP
     public virtual Task<IPagedList<PatientChildbirthItemResponse>> PageAsync(PagePatientChildbirthRequest request, CancellationToken cancellationToken = default)
     {
         return GetAsync(service => service.PageAsync(request, cancellationToken),
-            baseUri => SendAsAsync<Response<IPagedList<PatientChildbirthItemResponse>>>(HttpMethod.Get, "patientChildbirth/page", query: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<Response<IPagedList<PatientChildbirthItemResponse>>>(HttpMethod.Get, "patientChildbirth/page", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -48,7 +48,7 @@ public class PatientChildbirthClient : BaseClient<IPatientChildbirthService>, IP
         // This is a read path, so no publisher delegate is passed and the list is never requested
         // over the bus.
         return GetAsync(service => service.GetListAsync(request, cancellationToken),
-            baseUri => SendAsAsync<Response<IEnumerable<PatientChildbirthItemResponse>>>(HttpMethod.Get, "patientChildbirth/list", query: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<Response<IEnumerable<PatientChildbirthItemResponse>>>(HttpMethod.Get, "patientChildbirth/list", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -63,7 +63,7 @@ public class PatientChildbirthClient : BaseClient<IPatientChildbirthService>, IP
         // This call resolves to the base delegate-taking GetAsync overload, not to this method.
         // Keep the parameter types distinct to avoid self-recursion.
         return GetAsync(service => service.GetAsync(request, cancellationToken),
-            baseUri => SendAsAsync<Response<PatientChildbirthResponse>>(HttpMethod.Get, "patientChildbirth/get", query: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<Response<PatientChildbirthResponse>>(HttpMethod.Get, "patientChildbirth/get", request: request, cancellationToken: cancellationToken));
     }
 
     /// <summary>
@@ -144,6 +144,6 @@ public class PatientChildbirthClient : BaseClient<IPatientChildbirthService>, IP
         // rather than as a body.
         return SetAsync(service => service.DeleteAsync(request, cancellationToken),
             publisher => publisher.PublishAsync("Rendanix.DataSync.PatientChildbirth:Delete", request, cancellationToken: cancellationToken),
-            baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientChildbirth/delete", query: request, cancellationToken: cancellationToken));
+            baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientChildbirth/delete", request: request, cancellationToken: cancellationToken));
     }
 }

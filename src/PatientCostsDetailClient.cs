@@ -8,6 +8,7 @@ using DotNetCore.CAP;
 using System.ComponentModel;
 
 namespace Rendanix.DataSync.Client;
+using Response = Rendanix.Model.Response;
 
 /// <summary>
 /// 病人费用明细信息访问客户端类
@@ -53,7 +54,7 @@ public class PatientCostsDetailClient : BaseClient<IPatientCostsDetailService>, 
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息")]
-    public virtual Task<bool> SetAsync(SetPatientCostsDetailRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:Set", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/set", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetAsync(SetPatientCostsDetailRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:Set", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/set", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 设置病人费用明细信息医保类型
     /// </summary>
@@ -61,7 +62,7 @@ public class PatientCostsDetailClient : BaseClient<IPatientCostsDetailService>, 
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息医保类型")]
-    public virtual Task<bool> SetMedicareTypeAsync(SetMedicareTypeRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetMedicareTypeAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SetMedicareType", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/setMedicareType", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetMedicareTypeAsync(SetMedicareTypeRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetMedicareTypeAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SetMedicareType", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/setMedicareType", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 设置病人费用明细信息费用来源
     /// </summary>
@@ -69,7 +70,7 @@ public class PatientCostsDetailClient : BaseClient<IPatientCostsDetailService>, 
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息费用来源")]
-    public virtual Task<bool> SetCostsRootInAsync(SetCostsRootInRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetCostsRootInAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SetCostsRootIn", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/setCostsRootIn", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetCostsRootInAsync(SetCostsRootInRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetCostsRootInAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SetCostsRootIn", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/setCostsRootIn", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 设置病人费用明细信息同步状态
     /// </summary>
@@ -77,7 +78,7 @@ public class PatientCostsDetailClient : BaseClient<IPatientCostsDetailService>, 
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息同步状态")]
-    public virtual Task<bool> SetSyncStatusAsync(SetSyncStatusRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetSyncStatusAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SetSyncStatus", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/setSyncStatus", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetSyncStatusAsync(SetSyncStatusRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetSyncStatusAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SetSyncStatus", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/setSyncStatus", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 设置病人费用明细信息同步结果
     /// </summary>
@@ -85,7 +86,7 @@ public class PatientCostsDetailClient : BaseClient<IPatientCostsDetailService>, 
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息同步结果")]
-    public virtual Task<bool> SetSyncResultAsync(SyncResultRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetSyncResultAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SetSyncResult", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/setSyncResult", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetSyncResultAsync(SyncResultRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetSyncResultAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SetSyncResult", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/setSyncResult", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 同步病人费用明细信息
     /// </summary>
@@ -93,7 +94,7 @@ public class PatientCostsDetailClient : BaseClient<IPatientCostsDetailService>, 
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("同步病人费用明细信息")]
-    public virtual Task<bool> SyncUnfinishedAsync(DateTime? dateTime, CancellationToken cancellationToken = default) => SetAsync(service => service.SyncUnfinishedAsync(dateTime, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SyncUnfinished", dateTime, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/syncUnfinished", bodyContent: dateTime, cancellationToken: cancellationToken));
+    public virtual Task<bool> SyncUnfinishedAsync(DateTime? dateTime, CancellationToken cancellationToken = default) => SetAsync(service => service.SyncUnfinishedAsync(dateTime, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsDetail:SyncUnfinished", dateTime, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsDetail/syncUnfinished", body: dateTime, cancellationToken: cancellationToken));
     /// <summary>
     /// 删除病人费用明细信息
     /// </summary>

@@ -8,6 +8,7 @@ using DotNetCore.CAP;
 using System.ComponentModel;
 
 namespace Rendanix.DataSync.Client;
+using Response = Rendanix.Model.Response;
 
 /// <summary>
 /// 病人费用明细信息表）访问客户端类
@@ -53,7 +54,7 @@ public class PatientCostsIndependentClient : BaseClient<IPatientCostsIndependent
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息表）")]
-    public virtual Task<bool> SetAsync(SetPatientCostsIndependentRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:Set", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/set", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetAsync(SetPatientCostsIndependentRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:Set", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/set", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 设置病人费用明细信息表）医保类型
     /// </summary>
@@ -61,7 +62,7 @@ public class PatientCostsIndependentClient : BaseClient<IPatientCostsIndependent
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息表）医保类型")]
-    public virtual Task<bool> SetMedicareTypeAsync(SetMedicareTypeRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetMedicareTypeAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SetMedicareType", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/setMedicareType", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetMedicareTypeAsync(SetMedicareTypeRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetMedicareTypeAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SetMedicareType", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/setMedicareType", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 设置病人费用明细信息表）支付方式
     /// </summary>
@@ -69,7 +70,7 @@ public class PatientCostsIndependentClient : BaseClient<IPatientCostsIndependent
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息表）支付方式")]
-    public virtual Task<bool> SetPaymentMethodAsync(SetPaymentMethodRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetPaymentMethodAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SetPaymentMethod", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/setPaymentMethod", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetPaymentMethodAsync(SetPaymentMethodRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetPaymentMethodAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SetPaymentMethod", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/setPaymentMethod", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 设置病人费用明细信息表）同步状态
     /// </summary>
@@ -77,7 +78,7 @@ public class PatientCostsIndependentClient : BaseClient<IPatientCostsIndependent
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息表）同步状态")]
-    public virtual Task<bool> SetSyncStatusAsync(SetSyncStatusRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetSyncStatusAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SetSyncStatus", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/setSyncStatus", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetSyncStatusAsync(SetSyncStatusRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetSyncStatusAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SetSyncStatus", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/setSyncStatus", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 设置病人费用明细信息表）同步结果
     /// </summary>
@@ -85,7 +86,7 @@ public class PatientCostsIndependentClient : BaseClient<IPatientCostsIndependent
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("设置病人费用明细信息表）同步结果")]
-    public virtual Task<bool> SetSyncResultAsync(SyncResultRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetSyncResultAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SetSyncResult", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/setSyncResult", bodyContent: request, cancellationToken: cancellationToken));
+    public virtual Task<bool> SetSyncResultAsync(SyncResultRequest request, CancellationToken cancellationToken = default) => SetAsync(service => service.SetSyncResultAsync(request, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SetSyncResult", request, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/setSyncResult", body: request, cancellationToken: cancellationToken));
     /// <summary>
     /// 同步病人费用明细信息表）
     /// </summary>
@@ -93,7 +94,7 @@ public class PatientCostsIndependentClient : BaseClient<IPatientCostsIndependent
     /// <param name="cancellationToken">取消任务 Token</param>
     /// <returns></returns>
     [DisplayName("同步病人费用明细信息表）")]
-    public virtual Task<bool> SyncUnfinishedAsync(DateTime? dateTime, CancellationToken cancellationToken = default) => SetAsync(service => service.SyncUnfinishedAsync(dateTime, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SyncUnfinished", dateTime, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/syncUnfinished", bodyContent: dateTime, cancellationToken: cancellationToken));
+    public virtual Task<bool> SyncUnfinishedAsync(DateTime? dateTime, CancellationToken cancellationToken = default) => SetAsync(service => service.SyncUnfinishedAsync(dateTime, cancellationToken), publisher => publisher.PublishAsync("Rendanix.DataSync.PatientCostsIndependent:SyncUnfinished", dateTime, cancellationToken: cancellationToken), baseUri => SendAsAsync<Response>(HttpMethod.Post, "patientCostsIndependent/syncUnfinished", body: dateTime, cancellationToken: cancellationToken));
     /// <summary>
     /// 删除病人费用明细信息表）
     /// </summary>

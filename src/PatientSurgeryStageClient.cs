@@ -31,7 +31,7 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
 	public virtual Task<IPagedList<PatientSurgeryStageItemResponse>> PageAsync(PagePatientSurgeryStageRequest request, CancellationToken cancellationToken = default)
         => GetAsync(service => service.PageAsync(request, cancellationToken), baseUri 
 	        => SendAsAsync<Response<IPagedList<PatientSurgeryStageItemResponse>>>(HttpMethod.Get
-                , "patientSurgeryStage/page" , queryParameters: request , cancellationToken: cancellationToken));
+                , "patientSurgeryStage/page" , request: request , cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 获取病人手术排台信息列表
@@ -42,7 +42,7 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
 	public virtual Task<IEnumerable<PatientSurgeryStageItemResponse>> GetListAsync(ListPatientSurgeryStageRequest request, CancellationToken cancellationToken = default)
         => GetAsync(service => service.GetListAsync(request, cancellationToken), baseUri 
 	        => SendAsAsync<Response<IEnumerable<PatientSurgeryStageItemResponse>>>(HttpMethod.Get, "patientSurgeryStage/list"
-                , queryParameters: request, cancellationToken: cancellationToken));
+                , request: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 获取单条病人手术排台信息对象实例
@@ -53,7 +53,7 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
 	public virtual Task<PatientSurgeryStageResponse> GetAsync(KeyPatientSurgeryStageRequest request, CancellationToken cancellationToken = default)
         => GetAsync(service => service.GetAsync(request, cancellationToken), baseUri 
 	        => SendAsAsync<Response<PatientSurgeryStageResponse>>(HttpMethod.Get, "patientSurgeryStage/get"
-		        , queryParameters: request, cancellationToken: cancellationToken));
+		        , request: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 设置病人手术排台信息
@@ -65,7 +65,7 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
         => SetAsync(service => service.SetAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientSurgeryStage:Set", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientSurgeryStage/set"
-                , bodyParameters: request, cancellationToken: cancellationToken));
+                , body: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 设置病人手术排台信息麻醉方式
@@ -77,7 +77,7 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
         => SetAsync(service => service.SetNarcosisTypeAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientSurgeryStage:SetNarcosisType", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientSurgeryStage/setNarcosisType"
-                , bodyParameters: request, cancellationToken: cancellationToken));
+                , body: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 设置病人手术排台信息同步状态
@@ -89,7 +89,7 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
         => SetAsync(service => service.SetSyncStatusAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientSurgeryStage:SetSyncStatus", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientSurgeryStage/setSyncStatus"
-                , bodyParameters: request, cancellationToken: cancellationToken));
+                , body: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 设置病人手术排台信息同步结果
@@ -101,7 +101,7 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
         => SetAsync(service => service.SetSyncResultAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientSurgeryStage:SetSyncResult", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientSurgeryStage/setSyncResult"
-                , bodyParameters: request, cancellationToken: cancellationToken));
+                , body: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 同步病人手术排台信息
@@ -113,7 +113,7 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
         => SetAsync(service => service.SyncUnfinishedAsync(dateTime, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientSurgeryStage:SyncUnfinished", dateTime, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientSurgeryStage/syncUnfinished"
-                , bodyParameters: dateTime, cancellationToken: cancellationToken));
+                , body: dateTime, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 删除病人手术排台信息
@@ -125,5 +125,5 @@ public class PatientSurgeryStageClient : BaseClient<IPatientSurgeryStageService>
         => SetAsync(service => service.DeleteAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientSurgeryStage:Delete", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientSurgeryStage/delete"
-                , queryParameters: request, cancellationToken: cancellationToken));
+                , request: request, cancellationToken: cancellationToken));
 }

@@ -31,7 +31,7 @@ public class PatientTransferOrgClient : BaseClient<IPatientTransferOrgService>, 
 	public virtual Task<IPagedList<PatientTransferOrgItemResponse>> PageAsync(PagePatientTransferOrgRequest request, CancellationToken cancellationToken = default)
         => GetAsync(service => service.PageAsync(request, cancellationToken), baseUri 
 	        => SendAsAsync<Response<IPagedList<PatientTransferOrgItemResponse>>>(HttpMethod.Get
-                , "patientTransferOrg/page" , queryParameters: request , cancellationToken: cancellationToken));
+                , "patientTransferOrg/page" , request: request , cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 获取病人转科信息列表
@@ -42,7 +42,7 @@ public class PatientTransferOrgClient : BaseClient<IPatientTransferOrgService>, 
 	public virtual Task<IEnumerable<PatientTransferOrgItemResponse>> GetListAsync(ListPatientTransferOrgRequest request, CancellationToken cancellationToken = default)
         => GetAsync(service => service.GetListAsync(request, cancellationToken), baseUri 
 	        => SendAsAsync<Response<IEnumerable<PatientTransferOrgItemResponse>>>(HttpMethod.Get, "patientTransferOrg/list"
-                , queryParameters: request, cancellationToken: cancellationToken));
+                , request: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 获取单条病人转科信息对象实例
@@ -53,7 +53,7 @@ public class PatientTransferOrgClient : BaseClient<IPatientTransferOrgService>, 
 	public virtual Task<PatientTransferOrgResponse> GetAsync(KeyPatientTransferOrgRequest request, CancellationToken cancellationToken = default)
         => GetAsync(service => service.GetAsync(request, cancellationToken), baseUri 
 	        => SendAsAsync<Response<PatientTransferOrgResponse>>(HttpMethod.Get, "patientTransferOrg/get"
-		        , queryParameters: request, cancellationToken: cancellationToken));
+		        , request: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 设置病人转科信息
@@ -65,7 +65,7 @@ public class PatientTransferOrgClient : BaseClient<IPatientTransferOrgService>, 
         => SetAsync(service => service.SetAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientTransferOrg:Set", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientTransferOrg/set"
-                , bodyParameters: request, cancellationToken: cancellationToken));
+                , body: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 设置病人转科信息同步状态
@@ -77,7 +77,7 @@ public class PatientTransferOrgClient : BaseClient<IPatientTransferOrgService>, 
         => SetAsync(service => service.SetSyncStatusAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientTransferOrg:SetSyncStatus", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientTransferOrg/setSyncStatus"
-                , bodyParameters: request, cancellationToken: cancellationToken));
+                , body: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 设置病人转科信息同步结果
@@ -89,7 +89,7 @@ public class PatientTransferOrgClient : BaseClient<IPatientTransferOrgService>, 
         => SetAsync(service => service.SetSyncResultAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientTransferOrg:SetSyncResult", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientTransferOrg/setSyncResult"
-                , bodyParameters: request, cancellationToken: cancellationToken));
+                , body: request, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 同步病人转科信息
@@ -101,7 +101,7 @@ public class PatientTransferOrgClient : BaseClient<IPatientTransferOrgService>, 
         => SetAsync(service => service.SyncUnfinishedAsync(dateTime, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientTransferOrg:SyncUnfinished", dateTime, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "patientTransferOrg/syncUnfinished"
-                , bodyParameters: dateTime, cancellationToken: cancellationToken));
+                , body: dateTime, cancellationToken: cancellationToken));
 
     /// <summary>
 	/// 删除病人转科信息
@@ -113,5 +113,5 @@ public class PatientTransferOrgClient : BaseClient<IPatientTransferOrgService>, 
         => SetAsync(service => service.DeleteAsync(request, cancellationToken)
             , 	publisher => publisher.PublishAsync("Rendanix.DataSync.PatientTransferOrg:Delete", request, cancellationToken: cancellationToken)
             , baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "patientTransferOrg/delete"
-                , queryParameters: request, cancellationToken: cancellationToken));
+                , request: request, cancellationToken: cancellationToken));
 }

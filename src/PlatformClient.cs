@@ -1,4 +1,5 @@
 namespace Rendanix.DataSync.Client;
+using Response = Rendanix.Model.Response;
 
 using Rendanix.Model.Request;
 

@@ -33,7 +33,7 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
         return GetAsync
         (
         x => x.PageAsync(request, cancellationToken),
-        x => SendAsAsync<Response<IPagedList<TenantItemResponse>>>(HttpMethod.Get, "tenant/page", queryParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Response<IPagedList<TenantItemResponse>>>(HttpMethod.Get, "tenant/page", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -44,7 +44,7 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
         return GetAsync
         (
         x => x.GetListAsync(request, cancellationToken),
-        x => SendAsAsync<Response<IEnumerable<TenantItemResponse>>>(HttpMethod.Get, "tenant/list", queryParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Response<IEnumerable<TenantItemResponse>>>(HttpMethod.Get, "tenant/list", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -55,7 +55,7 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
         return GetAsync
         (
         x => x.GetAsync(request, cancellationToken),
-        x => SendAsAsync<Response<TenantResponse>>(HttpMethod.Get, "tenant/get",queryParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Response<TenantResponse>>(HttpMethod.Get, "tenant/get",request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -69,7 +69,7 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
         (
         x => x.SetAsync(request, cancellationToken),
         x => x.PublishAsync("Rendanix.DataSync.Tenant:Set", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenant/set", bodyParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenant/set", body: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -96,7 +96,7 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
         (
         x => x.DeleteAsync(request, cancellationToken),
         x => x.PublishAsync("Rendanix.DataSync.Tenant:Delete", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "tenant/delete", queryParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "tenant/delete", request: request, cancellationToken: cancellationToken)
         );
     }
 }

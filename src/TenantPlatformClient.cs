@@ -32,7 +32,7 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         return GetAsync
         (
         x => x.PageAsync(request, cancellationToken),
-        x => SendAsAsync<Response<IPagedList<TenantPlatformItemResponse>>>(HttpMethod.Get, "tenantPlatform/page", queryParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Response<IPagedList<TenantPlatformItemResponse>>>(HttpMethod.Get, "tenantPlatform/page", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -43,7 +43,7 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         return GetAsync
         (
         x => x.GetListAsync(request, cancellationToken),
-        x => SendAsAsync<Response<IEnumerable<TenantPlatformItemResponse>>>(HttpMethod.Get, "tenantPlatform/list", queryParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Response<IEnumerable<TenantPlatformItemResponse>>>(HttpMethod.Get, "tenantPlatform/list", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -56,7 +56,7 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         return GetAsync
         (
         x => x.GetAsync(request, cancellationToken),
-        x => SendAsAsync<Response<TenantPlatformResponse>>(HttpMethod.Get, "tenantPlatform/get",queryParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Response<TenantPlatformResponse>>(HttpMethod.Get, "tenantPlatform/get",request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -68,7 +68,7 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         (
         x => x.SetAsync(request, cancellationToken),
         x => x.PublishAsync("Rendanix.DataSync.TenantPlatform:Set", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenantPlatform/set", bodyParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenantPlatform/set", body: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -83,7 +83,7 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         (
         x => x.SetStatusAsync(request, cancellationToken),
         x => x.PublishAsync("Rendanix.DataSync.TenantPlatform:SetStatus", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenantPlatform/setStatus", bodyParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenantPlatform/setStatus", body: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -110,7 +110,7 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         (
         x => x.DeleteAsync(request, cancellationToken),
         x => x.PublishAsync("Rendanix.DataSync.TenantPlatform:Delete", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "tenantPlatform/delete", queryParameters: request, cancellationToken: cancellationToken)
+        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "tenantPlatform/delete", request: request, cancellationToken: cancellationToken)
         );
     }
 }

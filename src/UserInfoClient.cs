@@ -90,7 +90,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Request.SetUserInfoRequest>("Rendanix.DataSync.UserInfo:Set", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/set", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/set", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetGenderAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SetGenderRequest>("Rendanix.DataSync.UserInfo:SetGender", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setGender", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setGender", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetCardTypeAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SetCardTypeRequest>("Rendanix.DataSync.UserInfo:SetCardType", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setCardType", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setCardType", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetCultureLevelAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SetCultureLevelRequest>("Rendanix.DataSync.UserInfo:SetCultureLevel", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setCultureLevel", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setCultureLevel", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetPoliticalStatusAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SetPoliticalStatusRequest>("Rendanix.DataSync.UserInfo:SetPoliticalStatus", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setPoliticalStatus", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setPoliticalStatus", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetWorkStatusAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SetWorkStatusRequest>("Rendanix.DataSync.UserInfo:SetWorkStatus", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setWorkStatus", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setWorkStatus", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetUserTypeAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SetUserTypeRequest>("Rendanix.DataSync.UserInfo:SetUserType", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setUserType", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setUserType", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetSyncStatusAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SetSyncStatusRequest>("Rendanix.DataSync.UserInfo:SetSyncStatus", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setSyncStatus", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setSyncStatus", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => ((ISyncService)service).SetSyncResultAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SyncResultRequest>("Rendanix.DataSync.UserInfo:SetSyncResult", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setSyncResult", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/setSyncResult", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -243,13 +243,13 @@ namespace Rendanix.DataSync.Client
         public virtual Task<bool> SyncUnfinishedAsync(DateTime? dateTime, CancellationToken cancellationToken = default)
         {
             // The cutoff may be null, and null is passed on unchanged to the service, the event
-            // payload and the form data alike. Like SetSyncResultAsync, this depends on the
+            // payload and the body alike. Like SetSyncResultAsync, this depends on the
             // service implementing ISyncService. The event carries only the nullable time, so a
             // subscriber must be bound to DateTime? rather than to a request type.
             return SetAsync(service => ((ISyncService)service).SyncUnfinishedAsync(dateTime, cancellationToken),
                 publisher => publisher.PublishAsync<DateTime?>("Rendanix.DataSync.UserInfo:SyncUnfinished", dateTime,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/syncUnfinished", formData: dateTime, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "userInfo/syncUnfinished", body: dateTime, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace Rendanix.DataSync.Client
         public virtual Task<bool> DeleteAsync(KeyUserInfoRequest request, CancellationToken cancellationToken = default)
         {
             // Delete is the only write that sends its key through "request" with HttpMethod.Delete
-            // instead of posting it as form data. The published payload is the key request itself,
+            // instead of posting it as the body. The published payload is the key request itself,
             // which keeps the subscriber's parameter type equal to the one used by GetAsync.
             return SetAsync(service => service.DeleteAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<KeyUserInfoRequest>("Rendanix.DataSync.UserInfo:Delete", request,

@@ -84,11 +84,11 @@ namespace Rendanix.DataSync.Client
         public virtual Task<bool> SetAsync(SetWardInfoRequest request, CancellationToken cancellationToken = default)
         {
             // The event name "Rendanix.DataSync.WardInfo:Set" and the "wardInfo/set" route must
-            // match the subscriber and the endpoint. The payload is posted as form data.
+            // match the subscriber and the endpoint. The payload is posted as the body.
             return SetAsync(service => service.SetAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Request.SetWardInfoRequest>("Rendanix.DataSync.WardInfo:Set", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "wardInfo/set", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "wardInfo/set", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => service.SetSyncStatusAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Rendanix.Model.Request.SetSyncStatusRequest>("Rendanix.DataSync.WardInfo:SetSyncStatus", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "wardInfo/setSyncStatus", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "wardInfo/setSyncStatus", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => ((ISyncService)service).SetSyncResultAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<Model.Request.SyncResultRequest>("Rendanix.DataSync.WardInfo:SetSyncResult", request,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "wardInfo/setSyncResult", formData: request, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "wardInfo/setSyncResult", body: request, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace Rendanix.DataSync.Client
             return SetAsync(service => ((ISyncService)service).SyncUnfinishedAsync(dateTime, cancellationToken),
                 publisher => publisher.PublishAsync<DateTime?>("Rendanix.DataSync.WardInfo:SyncUnfinished", dateTime,
                     cancellationToken: cancellationToken),
-                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "wardInfo/syncUnfinished", formData: dateTime, cancellationToken: cancellationToken));
+                baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "wardInfo/syncUnfinished", body: dateTime, cancellationToken: cancellationToken));
         }
 
         /// <summary>
@@ -151,8 +151,8 @@ namespace Rendanix.DataSync.Client
         [DisplayName("删除病房信息")]
         public virtual Task<bool> DeleteAsync(KeyWardInfoRequest request, CancellationToken cancellationToken = default)
         {
-            // The delete sends the key as request data with HttpMethod.Delete instead of form
-            // data, and publishes the key type itself as the event payload.
+            // The delete sends the key as request data with HttpMethod.Delete instead of the
+            // body, and publishes the key type itself as the event payload.
             return SetAsync(service => service.DeleteAsync(request, cancellationToken),
                 publisher => publisher.PublishAsync<KeyWardInfoRequest>("Rendanix.DataSync.WardInfo:Delete", request,
                     cancellationToken: cancellationToken),

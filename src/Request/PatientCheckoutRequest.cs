@@ -1,0 +1,61 @@
+using Rendanix.Model.Request;
+
+namespace Rendanix.DataSync.Request;
+
+/// <summary>
+/// 病人检验信息分页查询请求类
+/// </summary>
+public class PagePatientCheckoutRequest : PageRequest
+{
+}
+
+/// <summary>
+/// 病人检验信息列表查询请求类
+/// </summary>
+public class ListPatientCheckoutRequest
+{
+}
+
+/// <summary>
+/// 病人检验信息主键请求类
+/// </summary>
+public class KeyPatientCheckoutRequest : KeyRequest
+{
+}
+
+/// <summary>
+/// 病人检验信息设置请求类
+/// </summary>
+public class SetPatientCheckoutRequest : KeyRequest
+{
+    /// <summary>
+    /// 名称
+    /// </summary>
+    public string Name { get; set; }
+
+    /// <summary>
+    /// 检查报告文件数据方式
+    /// </summary>
+    public int ReportFileType { get; set; }
+
+    /// <summary>
+    /// 同步状态
+    /// </summary>
+    public SyncStatus SyncStatus { get; set; }
+
+    /// <summary>
+    /// 同步消息
+    /// </summary>
+    public string SyncMessage { get; set; }
+}
+
+/// <summary>
+/// 病人检验信息检查报告文件数据方式设置请求类
+/// </summary>
+public class SetReportFileTypeRequest : KeyRequest
+{
+    /// <summary>
+    /// 检查报告文件数据方式
+    /// </summary>
+    public int ReportFileType { get; set; }
+}

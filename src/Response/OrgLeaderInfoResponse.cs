@@ -1,0 +1,39 @@
+namespace Rendanix.DataSync.Response;
+
+/// <summary>
+/// 机构负责人信息列表项响应类
+/// </summary>
+public class OrgLeaderInfoItemResponse
+{
+    /// <summary>
+    /// 主键
+    /// </summary>
+    public long Id { get; set; }
+
+    /// <summary>
+    /// 名称
+    /// </summary>
+    public string Name { get; set; }
+
+    /// <summary>
+    /// 操作员类型
+    /// </summary>
+    public int UserType { get; set; }
+
+    /// <summary>
+    /// 同步状态
+    /// </summary>
+    public SyncStatus SyncStatus { get; set; }
+
+    /// <summary>
+    /// 同步消息
+    /// </summary>
+    public string SyncMessage { get; set; }
+}
+
+/// <summary>
+/// 机构负责人信息响应类
+/// </summary>
+public class OrgLeaderInfoResponse : OrgLeaderInfoItemResponse
+{
+}

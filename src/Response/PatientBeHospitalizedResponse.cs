@@ -1,0 +1,49 @@
+namespace Rendanix.DataSync.Response;
+
+/// <summary>
+/// 病人住院信息列表项响应类
+/// </summary>
+public class PatientBeHospitalizedItemResponse
+{
+    /// <summary>
+    /// 主键
+    /// </summary>
+    public long Id { get; set; }
+
+    /// <summary>
+    /// 名称
+    /// </summary>
+    public string Name { get; set; }
+
+    /// <summary>
+    /// 护理级别
+    /// </summary>
+    public int NurseLevel { get; set; }
+
+    /// <summary>
+    /// 病情状态
+    /// </summary>
+    public int PathosisStatus { get; set; }
+
+    /// <summary>
+    /// 贫困户类别
+    /// </summary>
+    public int PatientType { get; set; }
+
+    /// <summary>
+    /// 同步状态
+    /// </summary>
+    public SyncStatus SyncStatus { get; set; }
+
+    /// <summary>
+    /// 同步消息
+    /// </summary>
+    public string SyncMessage { get; set; }
+}
+
+/// <summary>
+/// 病人住院信息响应类
+/// </summary>
+public class PatientBeHospitalizedResponse : PatientBeHospitalizedItemResponse
+{
+}

@@ -1,0 +1,44 @@
+namespace Rendanix.DataSync.Response;
+
+/// <summary>
+/// 病人基础信息列表项响应类
+/// </summary>
+public class PatientInfoItemResponse
+{
+    /// <summary>
+    /// 主键
+    /// </summary>
+    public long Id { get; set; }
+
+    /// <summary>
+    /// 名称
+    /// </summary>
+    public string Name { get; set; }
+
+    /// <summary>
+    /// 性别
+    /// </summary>
+    public int Gender { get; set; }
+
+    /// <summary>
+    /// 证件类型
+    /// </summary>
+    public int CardType { get; set; }
+
+    /// <summary>
+    /// 同步状态
+    /// </summary>
+    public SyncStatus SyncStatus { get; set; }
+
+    /// <summary>
+    /// 同步消息
+    /// </summary>
+    public string SyncMessage { get; set; }
+}
+
+/// <summary>
+/// 病人基础信息响应类
+/// </summary>
+public class PatientInfoResponse : PatientInfoItemResponse
+{
+}

@@ -1,0 +1,34 @@
+namespace Rendanix.DataSync.Response;
+
+/// <summary>
+/// 病人转科信息列表项响应类
+/// </summary>
+public class PatientTransferOrgItemResponse
+{
+    /// <summary>
+    /// 主键
+    /// </summary>
+    public long Id { get; set; }
+
+    /// <summary>
+    /// 名称
+    /// </summary>
+    public string Name { get; set; }
+
+    /// <summary>
+    /// 同步状态
+    /// </summary>
+    public SyncStatus SyncStatus { get; set; }
+
+    /// <summary>
+    /// 同步消息
+    /// </summary>
+    public string SyncMessage { get; set; }
+}
+
+/// <summary>
+/// 病人转科信息响应类
+/// </summary>
+public class PatientTransferOrgResponse : PatientTransferOrgItemResponse
+{
+}
