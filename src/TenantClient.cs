@@ -32,8 +32,8 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
         // because a read needs a reply.
         return GetAsync
         (
-        x => x.PageAsync(request, cancellationToken),
-        x => SendAsAsync<Response<IPagedList<TenantItemResponse>>>(HttpMethod.Get, "tenant/page", request: request, cancellationToken: cancellationToken)
+        service => service.PageAsync(request, cancellationToken),
+        baseUri => SendAsAsync<Response<IPagedList<TenantItemResponse>>>(HttpMethod.Get, "tenant/page", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -43,8 +43,8 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
     {
         return GetAsync
         (
-        x => x.GetListAsync(request, cancellationToken),
-        x => SendAsAsync<Response<IEnumerable<TenantItemResponse>>>(HttpMethod.Get, "tenant/list", request: request, cancellationToken: cancellationToken)
+        service => service.GetListAsync(request, cancellationToken),
+        baseUri => SendAsAsync<Response<IEnumerable<TenantItemResponse>>>(HttpMethod.Get, "tenant/list", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -54,8 +54,8 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
     {
         return GetAsync
         (
-        x => x.GetAsync(request, cancellationToken),
-        x => SendAsAsync<Response<TenantResponse>>(HttpMethod.Get, "tenant/get",request: request, cancellationToken: cancellationToken)
+        service => service.GetAsync(request, cancellationToken),
+        baseUri => SendAsAsync<Response<TenantResponse>>(HttpMethod.Get, "tenant/get", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -67,9 +67,9 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
         // subscribe to. Renaming it on one side only leaves those messages with no consumer.
         return SetAsync
         (
-        x => x.SetAsync(request, cancellationToken),
-        x => x.PublishAsync("Rendanix.DataSync.Tenant:Set", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenant/set", body: request, cancellationToken: cancellationToken)
+        service => service.SetAsync(request, cancellationToken),
+        publisher => publisher.PublishAsync("Rendanix.DataSync.Tenant:Set", request, cancellationToken: cancellationToken),
+        baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenant/set", body: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -81,8 +81,8 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
     {
         return SetAsync
         (
-        x => x.SyncAsync(request, cancellationToken),
-        x => x.PublishAsync("Rendanix.DataSync.Tenant:Sync", request, cancellationToken: cancellationToken)
+        service => service.SyncAsync(request, cancellationToken),
+        publisher => publisher.PublishAsync("Rendanix.DataSync.Tenant:Sync", request, cancellationToken: cancellationToken)
         );
     }
 
@@ -94,9 +94,9 @@ public class TenantClient : BaseClient<ITenantService>, ITenantClient, ISetClien
         // must serialize to the query string.
         return SetAsync
         (
-        x => x.DeleteAsync(request, cancellationToken),
-        x => x.PublishAsync("Rendanix.DataSync.Tenant:Delete", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "tenant/delete", request: request, cancellationToken: cancellationToken)
+        service => service.DeleteAsync(request, cancellationToken),
+        publisher => publisher.PublishAsync("Rendanix.DataSync.Tenant:Delete", request, cancellationToken: cancellationToken),
+        baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "tenant/delete", request: request, cancellationToken: cancellationToken)
         );
     }
 }

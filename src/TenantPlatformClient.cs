@@ -31,8 +31,8 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
     {
         return GetAsync
         (
-        x => x.PageAsync(request, cancellationToken),
-        x => SendAsAsync<Response<IPagedList<TenantPlatformItemResponse>>>(HttpMethod.Get, "tenantPlatform/page", request: request, cancellationToken: cancellationToken)
+        service => service.PageAsync(request, cancellationToken),
+        baseUri => SendAsAsync<Response<IPagedList<TenantPlatformItemResponse>>>(HttpMethod.Get, "tenantPlatform/page", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -42,8 +42,8 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
     {
         return GetAsync
         (
-        x => x.GetListAsync(request, cancellationToken),
-        x => SendAsAsync<Response<IEnumerable<TenantPlatformItemResponse>>>(HttpMethod.Get, "tenantPlatform/list", request: request, cancellationToken: cancellationToken)
+        service => service.GetListAsync(request, cancellationToken),
+        baseUri => SendAsAsync<Response<IEnumerable<TenantPlatformItemResponse>>>(HttpMethod.Get, "tenantPlatform/list", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -55,8 +55,8 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         // must therefore bind from the query string on the remote side.
         return GetAsync
         (
-        x => x.GetAsync(request, cancellationToken),
-        x => SendAsAsync<Response<TenantPlatformResponse>>(HttpMethod.Get, "tenantPlatform/get",request: request, cancellationToken: cancellationToken)
+        service => service.GetAsync(request, cancellationToken),
+        baseUri => SendAsAsync<Response<TenantPlatformResponse>>(HttpMethod.Get, "tenantPlatform/get", request: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -66,9 +66,9 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
     {
         return SetAsync
         (
-        x => x.SetAsync(request, cancellationToken),
-        x => x.PublishAsync("Rendanix.DataSync.TenantPlatform:Set", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenantPlatform/set", body: request, cancellationToken: cancellationToken)
+        service => service.SetAsync(request, cancellationToken),
+        publisher => publisher.PublishAsync("Rendanix.DataSync.TenantPlatform:Set", request, cancellationToken: cancellationToken),
+        baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenantPlatform/set", body: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -81,9 +81,9 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         // messages.
         return SetAsync
         (
-        x => x.SetStatusAsync(request, cancellationToken),
-        x => x.PublishAsync("Rendanix.DataSync.TenantPlatform:SetStatus", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenantPlatform/setStatus", body: request, cancellationToken: cancellationToken)
+        service => service.SetStatusAsync(request, cancellationToken),
+        publisher => publisher.PublishAsync("Rendanix.DataSync.TenantPlatform:SetStatus", request, cancellationToken: cancellationToken),
+        baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Post, "tenantPlatform/setStatus", body: request, cancellationToken: cancellationToken)
         );
     }
 
@@ -95,8 +95,8 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
     {
         return SetAsync
         (
-        x => x.SyncAsync(request, cancellationToken),
-        x => x.PublishAsync("Rendanix.DataSync.TenantPlatform:Sync", request, cancellationToken: cancellationToken)
+        service => service.SyncAsync(request, cancellationToken),
+        publisher => publisher.PublishAsync("Rendanix.DataSync.TenantPlatform:Sync", request, cancellationToken: cancellationToken)
         );
     }
 
@@ -108,9 +108,9 @@ public class TenantPlatformClient : BaseClient<ITenantPlatformService>, ITenantP
         // POST bodies. A change to key fields affects only query binding.
         return SetAsync
         (
-        x => x.DeleteAsync(request, cancellationToken),
-        x => x.PublishAsync("Rendanix.DataSync.TenantPlatform:Delete", request, cancellationToken: cancellationToken),
-        x => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "tenantPlatform/delete", request: request, cancellationToken: cancellationToken)
+        service => service.DeleteAsync(request, cancellationToken),
+        publisher => publisher.PublishAsync("Rendanix.DataSync.TenantPlatform:Delete", request, cancellationToken: cancellationToken),
+        baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "tenantPlatform/delete", request: request, cancellationToken: cancellationToken)
         );
     }
 }
