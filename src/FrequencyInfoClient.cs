@@ -27,7 +27,6 @@ namespace Rendanix.DataSync.Client
         {
         }
 
-        #region BP_Include
         /// <summary>
         /// 获取医嘱频次信息分页列表
         /// </summary>
@@ -148,7 +147,5 @@ namespace Rendanix.DataSync.Client
                 publisher => publisher.PublishAsync("Rendanix.DataSync.FrequencyInfo:Delete", request, cancellationToken: cancellationToken),
                 baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "frequencyInfo/delete", null, request, null, null, null, "application/json", null, cancellationToken));
         }
-
-        #endregion
     }
 }

@@ -27,7 +27,6 @@ namespace Rendanix.DataSync.Client
         {
         }
 
-        #region BP_Include
         /// <summary>
         /// 获取医嘱频次执行时间节点信息分页列表
         /// </summary>
@@ -129,7 +128,5 @@ namespace Rendanix.DataSync.Client
                 publisher => publisher.PublishAsync("Rendanix.DataSync.FrequencyTime:Delete", request, cancellationToken: cancellationToken),
                 baseUri => SendAsAsync<Rendanix.Model.Response>(HttpMethod.Delete, "frequencyTime/delete", null, request, null, null, null, "application/json", null, cancellationToken));
         }
-
-        #endregion
     }
 }
